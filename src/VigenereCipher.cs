@@ -1,10 +1,9 @@
 class VigenereCipher {
 	static void Main(string[] args){
-		int i = 0;
 		int plain, cipher;
-		int key = i;
-		cipher = i;
-		plain = i;
+		int key = 0;
+		cipher = 0;
+		plain = 0;
 		System.Console.Write("PLAINTEXT:  " + args[0] + "\n");
 		System.Console.Write("CIPHERTEXT: ");
 		for(int pos = 0; pos < args[0].Length; pos++){
