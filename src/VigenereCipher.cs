@@ -1,9 +1,10 @@
 class VigenereCipher {
 	static void Main(string[] args){
+		int i = 0;
 		int plain, keyIndex;
-		int key = 0;
-		keyIndex = 0;
-		plain = 0;
+		int key = i;
+		keyIndex = i;
+		plain = i;
 		System.Console.Write("PLAINTEXT:  " + args[0] + "\n");
 		System.Console.Write("CIPHERTEXT: ");
 		for(int pos = 0; pos < args[0].Length; pos++){
